@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using MELRERO.Items.Entities;
+using ST.Items.Entities;
 
 namespace MELRERO.Items.ApplicationBusinessRules.DataAccessInterface;
 

@@ -5,7 +5,7 @@ namespace ST.Items.Domain.Interactor
     /// <summary>
     /// アイテム情報の出力クラス
     /// </summary>
-    public class AddItemOutputData
+    public class AddItemOutputData : Il2CppSystem.Object
     {
         /// <summary>
         /// アイテム情報、獲得数、倉庫への獲得数のどちらかを対象とするアイテムに設定するコンストラクタ

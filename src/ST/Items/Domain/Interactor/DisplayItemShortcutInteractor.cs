@@ -24,7 +24,7 @@ namespace ST.Items.Domain.Interactor
         {
             // Only items whose guid is on the shortcut list pass the filter, so stale guids with
             // no item are dropped; ToList runs the query once.
-            var itemShortcutList = _itemFacadeManager.GetAllItemFacade(f => _cursoredItemList.ItemGuidShortcutList.Contains(f.ItemGuid)).ToList();
+            var itemShortcutList = _itemFacadeManager.GetAllItem().Where(f => _cursoredItemList.ItemGuidShortcutList.Contains(f.ItemGuid)).ToList();
             // ToList forces AddPlane to run here, once per item, before the presenter gets the
             // list; a lazy query would add planes on each enumeration.
             var outputPlaneandShortcut = itemShortcutList.Select(f =>

@@ -54,7 +54,7 @@ public class RefreshShortcutInteractor : Il2CppSystem.Object
 		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)itemCountGateway);
 		// The object pointer from il2cpp_object_new is the receiver, so the native constructor
 		// fills the already allocated instance.
-		IL2CPP.il2cpp_runtime_invoke(RefreshShortcutInteractor.NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutPresenter_ICursoredItemList_IItemInformationGateway_IItemAbnormalityManager_IItemCountGateway_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RefreshShortcutInteractor.NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutPresenter_ICursoredItemList_IItemInformationGateway_IItemAbnormalityManager_IItemCountGateway_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		// A failure inside the native constructor surfaces here as a managed exception after the
 		// object is already allocated.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +72,7 @@ public class RefreshShortcutInteractor : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		nint exc = default(nint);
 		nint* intPtr = (nint*)null;
-		IL2CPP.il2cpp_runtime_invoke(RefreshShortcutInteractor.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RefreshShortcutInteractor.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		// Rethrows any exception raised by the native Refresh.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

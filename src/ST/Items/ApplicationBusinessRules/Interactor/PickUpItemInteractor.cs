@@ -1,8 +1,8 @@
-using MELRERO.Items.Domain.DataAccessInterface;
-using MELRERO.Items.Domain.Interface;
-using MELRERO.Items.Domain.UseCase;
+using ST.Items.Domain.DataAccessInterface;
+using ST.Items.Domain.Interface;
+using ST.Items.Domain.UseCase;
 
-namespace MELRERO.Items.ApplicationBusinessRules.Interactor;
+namespace ST.Items.ApplicationBusinessRules.Interactor;
 
 /// <summary>
 /// Holds the collaborators for one pick-up: the input data, the picked-item gateway, the presenter
