@@ -27,11 +27,29 @@ namespace ST.Items.Domain.Interface
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
+        [CallerCount(0)]
+        public unsafe virtual void ShowShortcuts(System.Collections.Generic.List<OutputPlaneItemData> outputPlaneItemData)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // Native code takes the items as a native list.
+            var list = new Il2CppSystem.Collections.Generic.List<OutputPlaneItemData>();
+            foreach (var item in outputPlaneItemData)
+            {
+                list.Add(item);
+            }
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(list);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IShortcutPresenter.NativeMethodInfoPtr_ShowShortcuts_Public_Abstract_Virtual_New_Void_List_1_OutputPlaneItemData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+        
         static IShortcutPresenter()
         {
             // The class pointer is stored first, because the method lookup below reads it.
             Il2CppClassPointerStore<IShortcutPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Items.Domain.dll", "ST.Items.Domain.Interface", "IShortcutPresenter");
             IShortcutPresenter.NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_OutputShortcutData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IShortcutPresenter>.NativeClassPtr, 100663404);
+            IShortcutPresenter.NativeMethodInfoPtr_ShowShortcuts_Public_Abstract_Virtual_New_Void_List_1_OutputPlaneItemData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IShortcutPresenter>.NativeClassPtr, 100663469);
         }
         
         public IShortcutPresenter(IntPtr pointer) : base(pointer)
@@ -39,5 +57,7 @@ namespace ST.Items.Domain.Interface
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_OutputShortcutData_0;
+        
+        private static readonly IntPtr NativeMethodInfoPtr_ShowShortcuts_Public_Abstract_Virtual_New_Void_List_1_OutputPlaneItemData_0;
     }
 }

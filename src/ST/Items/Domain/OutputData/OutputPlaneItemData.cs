@@ -136,6 +136,33 @@ public class OutputPlaneItemData : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// Allocates a native object and runs the native constructor on it with the five values.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe OutputPlaneItemData(Sprite sprite, int itemCount, string itemName, Il2CppSystem.Guid guid, bool isKissed)
+		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OutputPlaneItemData>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[5];
+		// References go as object pointers, value types as the address of their value.
+		ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)sprite);
+		ptr[1] = (IntPtr)(&itemCount);
+		ptr[2] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(itemName);
+		ptr[3] = (IntPtr)(&guid);
+		ptr[4] = (IntPtr)(&isKissed);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Sprite_Int32_String_Guid_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// The plane's count, name, guid and kissed flag, read through its native getters, with the
+	/// given sprite.
+	/// </summary>
+	public OutputPlaneItemData(OutputPlaneItemData plane, Sprite sprite)
+		: this(sprite, plane.ItemCount, plane.ItemName, plane.Guid, plane.IsKissed)
+	{
+	}
+
+	/// <summary>
 	/// Runs before first use of the type; every field and method handle below depends on the class
 	/// pointer found first.
 	/// </summary>
