@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -9,9 +12,9 @@ namespace Tests
 {
     /// <summary>
     /// Plays the game's part: bodies for the native methods of the proxies' classes, native objects
-    /// of classes of the tests' own, and guids.
+    /// of classes of the tests' own, native lists, strings and guids.
     /// </summary>
-    internal static class Game
+    internal static unsafe class Game
     {
         private static int _classes;
 
@@ -24,6 +27,40 @@ namespace Tests
         public static void On<T>(uint token, NativeRuntime.NativeMethod body)
         {
             NativeRuntime.Implement(Il2CppClassPointerStore<T>.NativeClassPtr, Method<T>(token), body);
+        }
+
+        // Bodies that answer these values, for the methods of the proxy T's class.
+        public static void Answer<T>(params (uint Token, IntPtr Value)[] answers)
+        {
+            foreach (var (token, value) in answers)
+            {
+                On<T>(token, (self, args) => value);
+            }
+        }
+
+        // A constructor body that stores its arguments, in order, through these fields of the proxy T.
+        public static void Stores<T>(uint token, params string[] fields)
+        {
+            On<T>(token, (self, args) =>
+            {
+                object target = Activator.CreateInstance(typeof(T), self);
+                for (int index = 0; index < fields.Length; index++)
+                {
+                    PropertyInfo field = typeof(T).GetProperty(fields[index]);
+                    field.SetValue(target, Activator.CreateInstance(field.PropertyType, args[index]));
+                }
+                return IntPtr.Zero;
+            });
+        }
+
+        // A body that records the call with its first argument, or zero when it takes none.
+        public static NativeRuntime.NativeMethod Record(List<(uint Token, IntPtr Argument)> calls, uint token)
+        {
+            return (self, args) =>
+            {
+                calls.Add((token, args == null ? IntPtr.Zero : args[0]));
+                return IntPtr.Zero;
+            };
         }
 
         // A native object of the proxy T's own class, made without its constructor.
@@ -42,6 +79,33 @@ namespace Tests
                 NativeRuntime.Implement(klass, Method<T>(token), body);
             }
             return IL2CPP.il2cpp_object_new(klass);
+        }
+
+        // A native object of the test's own that records each call of these methods of T.
+        public static IntPtr Recorder<T>(List<(uint Token, IntPtr Argument)> calls, params uint[] tokens)
+        {
+            return New<T>(tokens.Select(token => (token, Record(calls, token))).ToArray());
+        }
+
+        // A proxy T over a native object of the test's own.
+        public static T Part<T>()
+        {
+            return (T)Activator.CreateInstance(typeof(T), New<T>());
+        }
+
+        public static Il2CppSystem.Collections.Generic.List<T> List<T>(params T[] items)
+        {
+            var list = new Il2CppSystem.Collections.Generic.List<T>();
+            foreach (T item in items)
+            {
+                list.Add(item);
+            }
+            return list;
+        }
+
+        public static IntPtr Text(string value)
+        {
+            return IL2CPP.ManagedStringToIl2Cpp(value);
         }
 
         public static Il2CppSystem.Guid Guid(int value)
