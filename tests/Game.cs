@@ -18,7 +18,7 @@ namespace Tests
     {
         private static int _classes;
 
-        public static IntPtr Method<T>(uint token)
+        private static IntPtr Method<T>(uint token)
         {
             return IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T>.NativeClassPtr, token);
         }

@@ -19,16 +19,16 @@ namespace Il2CppSystem.Collections.Generic
 
         static List()
         {
-            IntPtr klass = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1");
-            NativeFieldInfoPtr__items = IL2CPP.GetIl2CppField(klass, "_items");
-            NativeFieldInfoPtr__size = IL2CPP.GetIl2CppField(klass, "_size");
+            Il2CppClassPointerStore<List<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1");
+            NativeFieldInfoPtr__items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "_items");
+            NativeFieldInfoPtr__size = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "_size");
         }
 
         public List(IntPtr pointer) : base(pointer)
         {
         }
 
-        public List() : base(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1")))
+        public List() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
         {
         }
 
