@@ -1,7 +1,6 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using ST.Items.ApplicationBusinessRules.DataAccessInterface;
 using System;
 
@@ -22,11 +21,11 @@ namespace ST.Items
     {
       // The argument array holds one pointer; a null manager is passed as zero, not rejected.
       IntPtr* num1 = stackalloc IntPtr[1];
-      *num1 = (IntPtr) ((Il2CppObjectBase) itemFacadeManager == (Il2CppObjectBase) null ? IntPtr.Zero : ((Il2CppObjectBase) itemFacadeManager).Pointer);
+      *num1 = itemFacadeManager == null ? IntPtr.Zero : itemFacadeManager.Pointer;
       IntPtr exc;
       // The native constructor runs on the newly allocated object, so fields are set natively
       // rather than by this wrapper.
-      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ItemRestock.NativeMethodInfoPtr__ctor_Public_Void_IItemFacadeManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num1, out exc);
+      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ItemRestock.NativeMethodInfoPtr__ctor_Public_Void_IItemFacadeManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num1, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -34,11 +33,11 @@ namespace ST.Items
     [CallerCount(1)]
     public unsafe void RestockItem()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // Restocking runs entirely in native code and returns nothing; failures surface only as a
       // rethrown exception.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemRestock.NativeMethodInfoPtr_RestockItem_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemRestock.NativeMethodInfoPtr_RestockItem_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -62,14 +61,14 @@ namespace ST.Items
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) ((long) num1 + (long) IL2CPP.il2cpp_field_get_offset(ItemRestock.NativeFieldInfoPtr__itemFacadeManager));
         return num2 == IntPtr.Zero ? (IItemFacadeManager) null : new IItemFacadeManager(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemRestock.NativeFieldInfoPtr__itemFacadeManager)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemRestock.NativeFieldInfoPtr__itemFacadeManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
   }

@@ -1,7 +1,6 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using ST.Items.ApplicationBusinessRules.DataAccessInterface;
 using ST.Items.ApplicationBusinessRules.Interactor;
 using System;
@@ -29,11 +28,11 @@ namespace ST.Items.ApplicationBusinessRules
     [CallerCount(1)]
     public unsafe void RefillHealPotion()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // Refilling runs in native code using the fields below, so they should be set before it is
       // called.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(HealPotionCompensation.NativeMethodInfoPtr_RefillHealPotion_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(HealPotionCompensation.NativeMethodInfoPtr_RefillHealPotion_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -64,15 +63,15 @@ namespace ST.Items.ApplicationBusinessRules
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) ((long) num1 + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__itemFacadeManager));
         return num2 == IntPtr.Zero ? (IItemFacadeManager) null : new IItemFacadeManager(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The write barrier keeps the native collector aware of the new manager reference.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__itemFacadeManager)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__itemFacadeManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -80,13 +79,13 @@ namespace ST.Items.ApplicationBusinessRules
     {
       get
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Returned by value; assign through the setter to change the stored id.
         return *(Il2CppSystem.Guid*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__healPotionId));
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         *(Il2CppSystem.Guid*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__healPotionId)) = value;
       }
     }
@@ -95,12 +94,12 @@ namespace ST.Items.ApplicationBusinessRules
     {
       get
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         return *(Il2CppSystem.Guid*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__healPotionElementId));
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         *(Il2CppSystem.Guid*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__healPotionElementId)) = value;
       }
     }
@@ -109,16 +108,16 @@ namespace ST.Items.ApplicationBusinessRules
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) ((long) num1 + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__addShortcutInteractor));
         // A zero field yields null, so callers must handle a missing shortcut interactor.
         return num2 == IntPtr.Zero ? (AutoAddShortcutInteractor) null : new AutoAddShortcutInteractor(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Passing null stores a zero pointer, clearing the interactor for later refills.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__addShortcutInteractor)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__addShortcutInteractor)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
   }

@@ -24,9 +24,9 @@ public class ItemMenuEntry : MonoBehaviour
 		{
 			// Reads the raw reference stored at the field's offset in the native object. A zero
 			// pointer yields null rather than a wrapper.
-			nint num = *(nint*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ItemMenuEntry.NativeFieldInfoPtr__displayItemBagInteractor)));
+			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ItemMenuEntry.NativeFieldInfoPtr__displayItemBagInteractor));
 			object result;
-			if (!(num == (nint)0))
+			if (num != 0)
 			{
 				// Each read builds a fresh wrapper, so two reads of the same field are not
 				// reference-equal.
@@ -52,9 +52,9 @@ public class ItemMenuEntry : MonoBehaviour
 	{
 		get
 		{
-			nint num = *(nint*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ItemMenuEntry.NativeFieldInfoPtr__itemBagInputData)));
+			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ItemMenuEntry.NativeFieldInfoPtr__itemBagInputData));
 			object result;
-			if (!(num == (nint)0))
+			if (num != 0)
 			{
 				object obj = new ItemBagInputData(num);
 				result = obj;

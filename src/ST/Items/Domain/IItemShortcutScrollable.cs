@@ -30,7 +30,7 @@ public class IItemShortcutScrollable : Il2CppInterop.Runtime.InteropTypes.Il2Cpp
 		}
 		// The boolean result arrives boxed; unboxing assumes a non-null result, which holds for a
 		// method declared to return a value type.
-		return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -44,7 +44,7 @@ public class IItemShortcutScrollable : Il2CppInterop.Runtime.InteropTypes.Il2Cpp
 		{
 			throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
 		}
-		return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	static IItemShortcutScrollable()

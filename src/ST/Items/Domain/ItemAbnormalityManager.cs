@@ -22,7 +22,7 @@ public class ItemAbnormalityManager : Il2CppSystem.Object
 			// The field offset is read from runtime metadata at each access, so layout changes in
 			// the native class do not need a change here.
 			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__abnormalityToleranceGateway);
-			nint value = *(IntPtr*)(void*)num;
+			nint value = *(IntPtr*)num;
 			// A zero pointer maps to null so callers never receive a wrapper around nothing.
 			return (value == 0) ? null : new IAbnormalityToleranceGateway(value);
 		}

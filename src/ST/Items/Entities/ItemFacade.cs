@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using System;
 using UnityEngine;
 
@@ -29,12 +28,12 @@ namespace ST.Items.Entities
     {
       get
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         return *(Il2CppSystem.Guid*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemFacade.NativeFieldInfoPtr_ItemGuid));
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         *(Il2CppSystem.Guid*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemFacade.NativeFieldInfoPtr_ItemGuid)) = value;
       }
     }
@@ -43,14 +42,14 @@ namespace ST.Items.Entities
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) ((long) num1 + (long) IL2CPP.il2cpp_field_get_offset(ItemFacade.NativeFieldInfoPtr_ItemImage));
         return num2 == IntPtr.Zero ? (Sprite) null : new Sprite(num2);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemFacade.NativeFieldInfoPtr_ItemImage)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemFacade.NativeFieldInfoPtr_ItemImage)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
   }

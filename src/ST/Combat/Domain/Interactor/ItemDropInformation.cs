@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using System;
 
 namespace ST.Combat.Domain.Interactor
@@ -34,13 +33,13 @@ namespace ST.Combat.Domain.Interactor
     {
       get
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The Guid is copied by value, so changing the returned struct does not change the field.
         return *(Il2CppSystem.Guid*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemDropInformation.NativeFieldInfoPtr_ItemGuid));
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         *(Il2CppSystem.Guid*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemDropInformation.NativeFieldInfoPtr_ItemGuid)) = value;
       }
     }
@@ -49,13 +48,13 @@ namespace ST.Combat.Domain.Interactor
     {
       get
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Range and sign of the count are not checked here; any int is stored as written.
         return *(int*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemDropInformation.NativeFieldInfoPtr_ItemCount));
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         *(int*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemDropInformation.NativeFieldInfoPtr_ItemCount)) = value;
       }
     }
@@ -64,13 +63,13 @@ namespace ST.Combat.Domain.Interactor
     {
       get
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Probability is stored raw; this wrapper enforces no 0 to 1 range.
         return *(float*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemDropInformation.NativeFieldInfoPtr_Probability));
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         *(float*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ItemDropInformation.NativeFieldInfoPtr_Probability)) = value;
       }
     }

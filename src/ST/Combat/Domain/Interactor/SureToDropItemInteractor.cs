@@ -1,7 +1,6 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using System;
 
 namespace ST.Combat.Domain.Interactor
@@ -23,11 +22,11 @@ namespace ST.Combat.Domain.Interactor
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 878545, XrefRangeEnd = 878546, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public virtual unsafe void DropItem()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // Unlike the abstract use case, this invokes the final method directly without a virtual
       // lookup, since it cannot be overridden.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SureToDropItemInteractor.NativeMethodInfoPtr_DropItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SureToDropItemInteractor.NativeMethodInfoPtr_DropItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -39,9 +38,9 @@ namespace ST.Combat.Domain.Interactor
     [CallerCount(1)]
     public unsafe void DropItemInternal()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SureToDropItemInteractor.NativeMethodInfoPtr_DropItemInternal_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SureToDropItemInteractor.NativeMethodInfoPtr_DropItemInternal_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -69,7 +68,7 @@ namespace ST.Combat.Domain.Interactor
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Fields are read at an offset fetched from the runtime on every access, so the wrapper
         // never depends on a hardcoded layout.
         IntPtr num2 = *(IntPtr*) ((long) num1 + (long) IL2CPP.il2cpp_field_get_offset(SureToDropItemInteractor.NativeFieldInfoPtr__addItemUseCase));
@@ -79,10 +78,10 @@ namespace ST.Combat.Domain.Interactor
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Reference fields are written through the GC write barrier so the native collector sees
         // the new reference; a raw store could let it be freed.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(SureToDropItemInteractor.NativeFieldInfoPtr__addItemUseCase)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(SureToDropItemInteractor.NativeFieldInfoPtr__addItemUseCase)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -90,7 +89,7 @@ namespace ST.Combat.Domain.Interactor
     {
       get
       {
-        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) ((long) num1 + (long) IL2CPP.il2cpp_field_get_offset(SureToDropItemInteractor.NativeFieldInfoPtr__itemDropInformation));
         // The list is wrapped, not copied; changes made through it change the interactor's own
         // list.
@@ -98,8 +97,8 @@ namespace ST.Combat.Domain.Interactor
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(SureToDropItemInteractor.NativeFieldInfoPtr__itemDropInformation)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(SureToDropItemInteractor.NativeFieldInfoPtr__itemDropInformation)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -107,14 +106,14 @@ namespace ST.Combat.Domain.Interactor
     {
       get
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Value fields are read and written directly in native memory with no barrier, since they
         // hold no references.
         return *(int*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(SureToDropItemInteractor.NativeFieldInfoPtr__count));
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         *(int*) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(SureToDropItemInteractor.NativeFieldInfoPtr__count)) = value;
       }
     }

@@ -16,11 +16,11 @@ namespace ST.Combat.Domain.UseCase
     [CallerCount(0)]
     public virtual unsafe void DropItem()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // The method is resolved against the runtime object's class, so the native override runs
       // rather than this abstract slot.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IDropItemUseCase.NativeMethodInfoPtr_DropItem_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDropItemUseCase.NativeMethodInfoPtr_DropItem_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       // Any native exception is rethrown here as a managed exception instead of being silently
       // lost.
       Il2CppException.RaiseExceptionIfNecessary(exc);

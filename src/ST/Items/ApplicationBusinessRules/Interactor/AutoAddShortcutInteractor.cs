@@ -31,8 +31,8 @@ namespace ST.Items.ApplicationBusinessRules.Interactor
                 // The field's address is this object's native address plus the field offset looked
                 // up at runtime, so the read follows the native layout even if that layout
                 // changes.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoAddShortcutInteractor.NativeFieldInfoPtr__itemList));
-                IntPtr ptr = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoAddShortcutInteractor.NativeFieldInfoPtr__itemList));
+                IntPtr ptr = *(IntPtr*)intPtr;
                 // A zero pointer in the field comes back as null instead of a wrapper around
                 // nothing.
                 return (ptr == IntPtr.Zero) ? null : new IItemList(ptr);
@@ -43,7 +43,7 @@ namespace ST.Items.ApplicationBusinessRules.Interactor
                 // Reference fields are written through the garbage collector's write barrier so
                 // the collector tracks the new reference; a plain pointer store would skip that
                 // tracking.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AutoAddShortcutInteractor.NativeFieldInfoPtr__itemList)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AutoAddShortcutInteractor.NativeFieldInfoPtr__itemList)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -96,13 +96,13 @@ namespace ST.Items.ApplicationBusinessRules.Interactor
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoAddShortcutInteractor.__c__DisplayClass2_0.NativeFieldInfoPtr_itemId));
-                    return *(Il2CppSystem.Guid*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoAddShortcutInteractor.__c__DisplayClass2_0.NativeFieldInfoPtr_itemId));
+                    return *(Il2CppSystem.Guid*)intPtr;
                 }
                 set
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoAddShortcutInteractor.__c__DisplayClass2_0.NativeFieldInfoPtr_itemId));
-                    *(Il2CppSystem.Guid*)(void*)intPtr = value;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoAddShortcutInteractor.__c__DisplayClass2_0.NativeFieldInfoPtr_itemId));
+                    *(Il2CppSystem.Guid*)intPtr = value;
                 }
             }
 
@@ -153,7 +153,7 @@ namespace ST.Items.ApplicationBusinessRules.Interactor
                 get
                 {
                     IntPtr ptr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)&ptr);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &ptr);
                     return (ptr == IntPtr.Zero) ? null : new AutoAddShortcutInteractor.__c(ptr);
                 }
                 set
@@ -171,7 +171,7 @@ namespace ST.Items.ApplicationBusinessRules.Interactor
                 get
                 {
                     IntPtr ptr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_1, (void*)&ptr);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_1, &ptr);
                     return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Func<Il2CppSystem.Guid, int, Il2CppSystem.ValueTuple<Il2CppSystem.Guid, int>>(ptr);
                 }
                 set
@@ -188,7 +188,7 @@ namespace ST.Items.ApplicationBusinessRules.Interactor
                 get
                 {
                     IntPtr ptr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_2, (void*)&ptr);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_2, &ptr);
                     return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Func<Il2CppSystem.ValueTuple<Il2CppSystem.Guid, int>, bool>(ptr);
                 }
                 set
@@ -215,7 +215,7 @@ namespace ST.Items.ApplicationBusinessRules.Interactor
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The native invoke returns the bool boxed, so the result is unboxed and its first
                 // byte read.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static __c()

@@ -5,23 +5,17 @@ using ST.Items.Domain.UseCase;
 
 namespace ST.Items.ApplicationBusinessRules.Interactor
 {
-	// Namespace: ST.Items.ApplicationBusinessRules.Interactor
 	public class DropItemInteractor : Object
 	{
-		// Fields
 		private IAddItemUseCase _addItemUseCase;
 		private List<ItemDropInformation> _itemDropInformation;
 		private int _count;
 	}
 
-	// Namespace: ST.Items.ApplicationBusinessRules.Interactor
 	public class PickUpItemInputData : Object
 	{
-		// Properties
 		public IEnumerable<FallingItem> FallingItems { get; }
 		public string PickUpItemsId { get; }
-
-		// Methods
 
 		public PickUpItemInputData(IEnumerable<FallingItem> fallingItems, string pickUpItemsId)
 		{
@@ -31,10 +25,8 @@ namespace ST.Items.ApplicationBusinessRules.Interactor
 			PickUpItemsId = pickUpItemsId;
 		}
 
-		// Nested Types
 		public struct FallingItem
 		{
-			// Fields
 			public Guid Id;
 			/// <summary>
 			/// Quantity of this item; no range is enforced here.

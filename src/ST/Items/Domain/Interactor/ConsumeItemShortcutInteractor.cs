@@ -46,7 +46,7 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed boolean; it is unboxed and read as a single byte.
         // Reading it before the exception check could dereference a null result.
-        return *(bool*)(IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2CppMethodResult);
+        return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2CppMethodResult);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(1)]

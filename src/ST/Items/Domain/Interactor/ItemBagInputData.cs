@@ -33,17 +33,17 @@ public class ItemBagInputData : Il2CppSystem.Object
         {
             // Throws on a null native pointer before any native call is made; the result is
             // discarded because the same conversion is repeated as the invoke target.
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             // The getter takes no arguments, so a null argument array is passed.
             nint* intPtr = (nint*)null;
-            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemBagInputData.NativeMethodInfoPtr_get_ItemBagDisplayCategory_Public_get_ItemBagDisplayCategory_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
+            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemBagInputData.NativeMethodInfoPtr_get_ItemBagDisplayCategory_Public_get_ItemBagDisplayCategory_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // A native exception is reported through exc rather than thrown, so it must be
             // rethrown here before the return value is trusted.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the value-type result boxed, so it is unboxed and read as
             // the enum.
-            return *(ItemBagDisplayCategory*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+            return *(ItemBagDisplayCategory*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
         }
     }
 
@@ -55,12 +55,12 @@ public class ItemBagInputData : Il2CppSystem.Object
         [CallerCount(0)]
         get
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             nint* intPtr = (nint*)null;
-            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemBagInputData.NativeMethodInfoPtr_get_ShowSelectedItem_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
+            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemBagInputData.NativeMethodInfoPtr_get_ShowSelectedItem_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
         }
     }
 
@@ -72,12 +72,12 @@ public class ItemBagInputData : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(ItemBagInputData.NativeFieldInfoPtr__ItemBagDisplayCategory_k__BackingField));
+            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ItemBagInputData.NativeFieldInfoPtr__ItemBagDisplayCategory_k__BackingField));
             return *(ItemBagDisplayCategory*)num;
         }
         set
         {
-            *(ItemBagDisplayCategory*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(ItemBagInputData.NativeFieldInfoPtr__ItemBagDisplayCategory_k__BackingField)) = value;
+            *(ItemBagDisplayCategory*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ItemBagInputData.NativeFieldInfoPtr__ItemBagDisplayCategory_k__BackingField)) = value;
         }
     }
 
@@ -89,12 +89,12 @@ public class ItemBagInputData : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(ItemBagInputData.NativeFieldInfoPtr__ShowSelectedItem_k__BackingField));
+            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ItemBagInputData.NativeFieldInfoPtr__ShowSelectedItem_k__BackingField));
             return *(bool*)num;
         }
         set
         {
-            *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(ItemBagInputData.NativeFieldInfoPtr__ShowSelectedItem_k__BackingField)) = value;
+            *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ItemBagInputData.NativeFieldInfoPtr__ShowSelectedItem_k__BackingField)) = value;
         }
     }
 

@@ -45,16 +45,16 @@ public class RefreshShortcutInteractor : Il2CppSystem.Object
 		// Arguments must be in the native constructor's parameter order: presenter, cursored list,
 		// information gateway, abnormality manager, count gateway.
 		nint* ptr = stackalloc nint[5];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)presenter);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(presenter);
 		// Il2CppObjectBaseToPtr, unlike the NotNull form, lets a null dependency through as a zero
 		// pointer; whether the native constructor accepts that is up to native code.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)cursoredItemList);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)informationGateway);
-		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)itemAbnormalityManager);
-		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)itemCountGateway);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(cursoredItemList);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(informationGateway);
+		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(itemAbnormalityManager);
+		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(itemCountGateway);
 		// The object pointer from il2cpp_object_new is the receiver, so the native constructor
 		// fills the already allocated instance.
-		IL2CPP.il2cpp_runtime_invoke(RefreshShortcutInteractor.NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutPresenter_ICursoredItemList_IItemInformationGateway_IItemAbnormalityManager_IItemCountGateway_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(RefreshShortcutInteractor.NativeMethodInfoPtr__ctor_Public_Void_IRefreshShortcutPresenter_ICursoredItemList_IItemInformationGateway_IItemAbnormalityManager_IItemCountGateway_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A failure inside the native constructor surfaces here as a managed exception after the
 		// object is already allocated.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -69,10 +69,10 @@ public class RefreshShortcutInteractor : Il2CppSystem.Object
 	public virtual unsafe void Refresh()
 	{
 		// Fails early with a managed exception if this wrapper has no native object behind it.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		nint* intPtr = (nint*)null;
-		IL2CPP.il2cpp_runtime_invoke(RefreshShortcutInteractor.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(RefreshShortcutInteractor.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Rethrows any exception raised by the native Refresh.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -112,15 +112,15 @@ public class RefreshShortcutInteractor : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__presenter));
+			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__presenter));
 			nint num2 = *(nint*)num;
-			return (num2 != (nint)0) ? new global::ST.Items.Domain.Interface.IRefreshShortcutPresenter(num2) : null;
+			return (num2 != 0) ? new global::ST.Items.Domain.Interface.IRefreshShortcutPresenter(num2) : null;
 		}
 		// Reference writes go through the GC write barrier so the native collector sees the new
 		// reference; a plain pointer store would skip it.
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__presenter)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__presenter)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -131,13 +131,13 @@ public class RefreshShortcutInteractor : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__cursoredItemList));
+			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__cursoredItemList));
 			nint num2 = *(nint*)num;
-			return (num2 != (nint)0) ? new global::ST.Items.Domain.Interactor.ICursoredItemList(num2) : null;
+			return (num2 != 0) ? new global::ST.Items.Domain.Interactor.ICursoredItemList(num2) : null;
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__cursoredItemList)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__cursoredItemList)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -148,13 +148,13 @@ public class RefreshShortcutInteractor : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__informationGateway));
+			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__informationGateway));
 			nint num2 = *(nint*)num;
-			return (num2 != (nint)0) ? new global::ST.Items.Domain.DataAccessInterface.IItemInformationGateway(num2) : null;
+			return (num2 != 0) ? new global::ST.Items.Domain.DataAccessInterface.IItemInformationGateway(num2) : null;
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__informationGateway)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__informationGateway)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -165,13 +165,13 @@ public class RefreshShortcutInteractor : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__itemAbnormalityManager));
+			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__itemAbnormalityManager));
 			nint num2 = *(nint*)num;
-			return (num2 != (nint)0) ? new global::ST.Items.Domain.DataAccessInterface.IItemAbnormalityManager(num2) : null;
+			return (num2 != 0) ? new global::ST.Items.Domain.DataAccessInterface.IItemAbnormalityManager(num2) : null;
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__itemAbnormalityManager)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__itemAbnormalityManager)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -182,13 +182,13 @@ public class RefreshShortcutInteractor : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__itemCountGateway));
+			nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__itemCountGateway));
 			nint num2 = *(nint*)num;
-			return (num2 != (nint)0) ? new global::ST.Items.Domain.DataAccessInterface.IItemCountGateway(num2) : null;
+			return (num2 != 0) ? new global::ST.Items.Domain.DataAccessInterface.IItemCountGateway(num2) : null;
 		}
 		set
 		{
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__itemCountGateway)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RefreshShortcutInteractor.NativeFieldInfoPtr__itemCountGateway)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

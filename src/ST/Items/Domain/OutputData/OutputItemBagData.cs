@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 namespace ST.Items.Domain.OutputData;
@@ -18,11 +17,11 @@ public class OutputItemBagData : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 23339, RefRangeEnd = 23386, XrefRangeStart = 23339, XrefRangeEnd = 23386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			// The getter runs inside the game's runtime; a native exception comes back through the
 			// out pointer, not as a managed throw.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// This must come before the result is used, because the returned pointer is
 			// meaningless when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -36,9 +35,9 @@ public class OutputItemBagData : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemSprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemSprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Sprite il2CppObject;
@@ -66,9 +65,9 @@ public class OutputItemBagData : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 25516, RefRangeEnd = 25524, XrefRangeStart = 25516, XrefRangeEnd = 25524, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemCount_Public_get_IObservable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemCount_Public_get_IObservable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.IObservable<int> il2CppObject;
@@ -89,13 +88,13 @@ public class OutputItemBagData : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_Size_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_Size_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A value-type result comes back boxed, so it is unboxed and the int is copied out of
 			// the box.
-			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -109,9 +108,9 @@ public class OutputItemBagData : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 26032, RefRangeEnd = 26042, XrefRangeStart = 26032, XrefRangeEnd = 26042, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemWarehouseCount_Public_get_IObservable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemWarehouseCount_Public_get_IObservable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.IObservable<int> il2CppObject;
@@ -133,9 +132,9 @@ public class OutputItemBagData : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 27870, RefRangeEnd = 27871, XrefRangeStart = 27870, XrefRangeEnd = 27871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemDiscription_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemDiscription_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -146,13 +145,13 @@ public class OutputItemBagData : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_Guid_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_Guid_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The Guid is copied out of the boxed result by raw memory layout, so
 			// Il2CppSystem.Guid must match the native struct byte for byte.
-			return *(Il2CppSystem.Guid*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -162,13 +161,13 @@ public class OutputItemBagData : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 39587, RefRangeEnd = 39588, XrefRangeStart = 39587, XrefRangeEnd = 39588, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemCategory_Public_get_ItemCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemCategory_Public_get_ItemCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The enum is read at the width of ItemCategory's underlying type, so that type must
 			// match the native enum or neighbouring bytes are read.
-			return *(ST.Items.Entities.ItemCategory*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(ST.Items.Entities.ItemCategory*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -177,12 +176,12 @@ public class OutputItemBagData : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads only the first byte of the boxed value; any nonzero byte counts as true.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -244,12 +243,12 @@ public class OutputItemBagData : Il2CppSystem.Object
 		{
 			// The field offset is asked of the runtime on every access; nothing is cached, so the
 			// layout can differ between builds without changes here.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemName_k__BackingField));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemName_k__BackingField));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A reference stored into a native object goes through the write barrier so the
 			// garbage collector tracks it; a plain pointer write could let the new string be
 			// collected while still referenced.
@@ -263,7 +262,7 @@ public class OutputItemBagData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemSprite_k__BackingField));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemSprite_k__BackingField));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Sprite il2CppObject;
 			if (intPtr2 == IntPtr.Zero)
@@ -278,7 +277,7 @@ public class OutputItemBagData : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null Sprite is converted to a zero pointer and clears the field.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemSprite_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
@@ -290,7 +289,7 @@ public class OutputItemBagData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemCount_k__BackingField));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemCount_k__BackingField));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppSystem.IObservable<int> il2CppObject;
 			if (intPtr2 == IntPtr.Zero)
@@ -305,7 +304,7 @@ public class OutputItemBagData : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemCount_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -316,14 +315,14 @@ public class OutputItemBagData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__Size_k__BackingField));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__Size_k__BackingField));
 			return *(int*)intPtr;
 		}
 		// Value-type fields hold no reference for the collector to track, so they are written in
 		// place without a barrier.
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__Size_k__BackingField)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__Size_k__BackingField)) = value;
 		}
 	}
 
@@ -333,7 +332,7 @@ public class OutputItemBagData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemWarehouseCount_k__BackingField));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemWarehouseCount_k__BackingField));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppSystem.IObservable<int> il2CppObject;
 			if (intPtr2 == IntPtr.Zero)
@@ -348,7 +347,7 @@ public class OutputItemBagData : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemWarehouseCount_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -359,12 +358,12 @@ public class OutputItemBagData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemDiscription_k__BackingField));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemDiscription_k__BackingField));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemDiscription_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -375,14 +374,14 @@ public class OutputItemBagData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__Guid_k__BackingField));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__Guid_k__BackingField));
 			// Copies the Guid straight from the object's memory; the struct layout must match the
 			// native one, as in the Guid getter.
 			return *(Il2CppSystem.Guid*)intPtr;
 		}
 		set
 		{
-			*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__Guid_k__BackingField)) = value;
+			*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__Guid_k__BackingField)) = value;
 		}
 	}
 
@@ -392,12 +391,12 @@ public class OutputItemBagData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemCategory_k__BackingField));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemCategory_k__BackingField));
 			return *(ST.Items.Entities.ItemCategory*)intPtr;
 		}
 		set
 		{
-			*(ST.Items.Entities.ItemCategory*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemCategory_k__BackingField)) = value;
+			*(ST.Items.Entities.ItemCategory*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__ItemCategory_k__BackingField)) = value;
 		}
 	}
 
@@ -407,13 +406,13 @@ public class OutputItemBagData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__IsSelected_k__BackingField));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__IsSelected_k__BackingField));
 			// Reads a single byte at the field offset; any nonzero value reads as true.
 			return *(bool*)intPtr;
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__IsSelected_k__BackingField)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutputItemBagData.NativeFieldInfoPtr__IsSelected_k__BackingField)) = value;
 		}
 	}
 

@@ -79,7 +79,7 @@ namespace ST.Items.Domain.OutputData
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
                 // For value-type returns, runtime_invoke hands back a boxed object. Unboxing gives
                 // a pointer to its payload, which is read as a 4-byte int.
-                return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(__result);
+                return *(int*) IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -91,7 +91,7 @@ namespace ST.Items.Domain.OutputData
                 IntPtr __exceptionPtr;
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemWarehouseCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-                return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(__result);
+                return *(int*) IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -121,7 +121,7 @@ namespace ST.Items.Domain.OutputData
                 IntPtr __exceptionPtr;
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-                return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(__result);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -133,7 +133,7 @@ namespace ST.Items.Domain.OutputData
                 IntPtr __exceptionPtr;
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
-                return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(__result);
+                return *(int*) IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -182,7 +182,7 @@ namespace ST.Items.Domain.OutputData
         {
             // The field's address is the object's base pointer plus the offset the runtime reports
             // for the field.
-            get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemName_k__BackingField))); }
+            get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemName_k__BackingField))); }
             // Reference fields must be stored through the runtime's write barrier so its garbage
             // collector sees the new reference. The managed string is first copied into a new
             // native string.
@@ -191,7 +191,7 @@ namespace ST.Items.Domain.OutputData
 
         public unsafe string _Description_k__BackingField
         {
-            get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField))); }
+            get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField))); }
             set { var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value)); }
         }
 
@@ -201,23 +201,23 @@ namespace ST.Items.Domain.OutputData
         /// </summary>
         public unsafe int _ItemCount_k__BackingField
         {
-            get { return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemCount_k__BackingField)); }
+            get { return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemCount_k__BackingField)); }
             // Value-type fields hold no reference, so the bytes are written in place with no write
             // barrier.
-            set { *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemCount_k__BackingField)) = value; }
+            set { *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemCount_k__BackingField)) = value; }
         }
 
         public unsafe int _ItemWarehouseCount_k__BackingField
         {
-            get { return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemWarehouseCount_k__BackingField)); }
-            set { *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemWarehouseCount_k__BackingField)) = value; }
+            get { return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemWarehouseCount_k__BackingField)); }
+            set { *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemWarehouseCount_k__BackingField)) = value; }
         }
 
         public unsafe UnityEngine.Sprite _Sprite_k__BackingField
         {
             // Same null mapping as the Sprite getter, but the field is read directly without
             // calling the native getter.
-            get { var value = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sprite_k__BackingField)); return value == default ? null : new UnityEngine.Sprite(value); }
+            get { var value = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sprite_k__BackingField)); return value == default ? null : new UnityEngine.Sprite(value); }
             // Il2CppObjectBaseToPtr is used rather than the NotNull form, so assigning null stores
             // a null reference instead of throwing.
             set { var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sprite_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
@@ -225,15 +225,15 @@ namespace ST.Items.Domain.OutputData
 
         public unsafe bool _IsSelected_k__BackingField
         {
-            get { return *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsSelected_k__BackingField)); }
+            get { return *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsSelected_k__BackingField)); }
             // A C# bool write stores a single byte at the field offset.
-            set { *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsSelected_k__BackingField)) = value; }
+            set { *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsSelected_k__BackingField)) = value; }
         }
 
         public unsafe int _MaxCount_k__BackingField
         {
-            get { return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxCount_k__BackingField)); }
-            set { *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxCount_k__BackingField)) = value; }
+            get { return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxCount_k__BackingField)); }
+            set { *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxCount_k__BackingField)) = value; }
         }
     }
 }

@@ -30,7 +30,7 @@ public class IConsumeItemUseCase : Il2CppInterop.Runtime.InteropTypes.Il2CppObje
 		}
 		// Unboxes the native boolean result; a failed start is reported as false, not as an
 		// exception.
-		return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
