@@ -25,7 +25,7 @@ namespace ST.Items
       IntPtr exc;
       // The native constructor runs on the newly allocated object, so fields are set natively
       // rather than by this wrapper.
-      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ItemRestock.NativeMethodInfoPtr__ctor_Public_Void_IItemFacadeManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num1, out exc);
+      IL2CPP.il2cpp_runtime_invoke(ItemRestock.NativeMethodInfoPtr__ctor_Public_Void_IItemFacadeManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num1, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -37,7 +37,7 @@ namespace ST.Items
       IntPtr exc;
       // Restocking runs entirely in native code and returns nothing; failures surface only as a
       // rethrown exception.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemRestock.NativeMethodInfoPtr_RestockItem_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(ItemRestock.NativeMethodInfoPtr_RestockItem_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -63,7 +63,7 @@ namespace ST.Items
       {
         IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) ((long) num1 + (long) IL2CPP.il2cpp_field_get_offset(ItemRestock.NativeFieldInfoPtr__itemFacadeManager));
-        return num2 == IntPtr.Zero ? (IItemFacadeManager) null : new IItemFacadeManager(num2);
+        return num2 == IntPtr.Zero ? null : new IItemFacadeManager(num2);
       }
       set
       {

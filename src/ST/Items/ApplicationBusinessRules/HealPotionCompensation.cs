@@ -32,7 +32,7 @@ namespace ST.Items.ApplicationBusinessRules
       IntPtr exc;
       // Refilling runs in native code using the fields below, so they should be set before it is
       // called.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(HealPotionCompensation.NativeMethodInfoPtr_RefillHealPotion_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(HealPotionCompensation.NativeMethodInfoPtr_RefillHealPotion_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -65,7 +65,7 @@ namespace ST.Items.ApplicationBusinessRules
       {
         IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) ((long) num1 + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__itemFacadeManager));
-        return num2 == IntPtr.Zero ? (IItemFacadeManager) null : new IItemFacadeManager(num2);
+        return num2 == IntPtr.Zero ? null : new IItemFacadeManager(num2);
       }
       set
       {
@@ -111,7 +111,7 @@ namespace ST.Items.ApplicationBusinessRules
         IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) ((long) num1 + (long) IL2CPP.il2cpp_field_get_offset(HealPotionCompensation.NativeFieldInfoPtr__addShortcutInteractor));
         // A zero field yields null, so callers must handle a missing shortcut interactor.
-        return num2 == IntPtr.Zero ? (AutoAddShortcutInteractor) null : new AutoAddShortcutInteractor(num2);
+        return num2 == IntPtr.Zero ? null : new AutoAddShortcutInteractor(num2);
       }
       set
       {

@@ -25,19 +25,18 @@ public class ItemMenuEntry : MonoBehaviour
 			// Reads the raw reference stored at the field's offset in the native object. A zero
 			// pointer yields null rather than a wrapper.
 			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ItemMenuEntry.NativeFieldInfoPtr__displayItemBagInteractor));
-			object result;
+			DisplayItemBagInteractor result;
 			if (num != 0)
 			{
 				// Each read builds a fresh wrapper, so two reads of the same field are not
 				// reference-equal.
-				object obj = new DisplayItemBagInteractor(num);
-				result = obj;
+				result = new DisplayItemBagInteractor(num);
 			}
 			else
 			{
 				result = null;
 			}
-			return (DisplayItemBagInteractor)result;
+			return result;
 		}
 		set
 		{
@@ -53,17 +52,16 @@ public class ItemMenuEntry : MonoBehaviour
 		get
 		{
 			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ItemMenuEntry.NativeFieldInfoPtr__itemBagInputData));
-			object result;
+			ItemBagInputData result;
 			if (num != 0)
 			{
-				object obj = new ItemBagInputData(num);
-				result = obj;
+				result = new ItemBagInputData(num);
 			}
 			else
 			{
 				result = null;
 			}
-			return (ItemBagInputData)result;
+			return result;
 		}
 		set
 		{
@@ -78,7 +76,7 @@ public class ItemMenuEntry : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num;
-		IL2CPP.il2cpp_runtime_invoke(ItemMenuEntry.NativeMethodInfoPtr_Complete_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+		IL2CPP.il2cpp_runtime_invoke(ItemMenuEntry.NativeMethodInfoPtr_Complete_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		// A native exception from the call is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
@@ -91,7 +89,7 @@ public class ItemMenuEntry : MonoBehaviour
 		// The native object is allocated first by the chained constructor, then its native
 		// constructor runs on it.
 		nint num;
-		IL2CPP.il2cpp_runtime_invoke(ItemMenuEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+		IL2CPP.il2cpp_runtime_invoke(ItemMenuEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

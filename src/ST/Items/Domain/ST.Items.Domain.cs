@@ -98,15 +98,13 @@ namespace ST.Items.Domain.DataAccessInterface
             IntPtr* __args = stackalloc IntPtr[1];
             // The path is copied into a native string, since the runtime cannot read a managed
             // string.
-            var __arg0 = IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
-            __args[0] = __arg0;
+            __args[0] = IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
             // The virtual method is looked up per call against the actual native object, because
             // the stored pointer belongs to the abstract declaration and cannot be invoked by
             // itself.
-            var ___methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Save_Public_Abstract_Virtual_New_Void_String_0);
             // Dispatch goes through the method resolved on the live object, so an override in the
             // concrete native class runs rather than the abstract slot.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(___methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Save_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             // A managed exception thrown on the native side is only reported through exc; without
             // this check a failed save would return silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -117,10 +115,8 @@ namespace ST.Items.Domain.DataAccessInterface
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* __args = stackalloc IntPtr[1];
-            var __arg0 = IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
-            __args[0] = __arg0;
-            var ___methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_String_0);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(___methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            __args[0] = IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static IItemSaver()
@@ -148,10 +144,8 @@ namespace ST.Items.Domain.DataAccessInterface
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* __args = stackalloc IntPtr[1];
-            var __arg0 = IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
-            __args[0] = __arg0;
-            var ___methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Void_String_0);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(___methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            __args[0] = IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static IItemShortcutLoader()
@@ -176,10 +170,8 @@ namespace ST.Items.Domain.DataAccessInterface
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* __args = stackalloc IntPtr[1];
-            var __arg0 = IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
-            __args[0] = __arg0;
-            var ___methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Save_Public_Abstract_Virtual_New_Void_String_0);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(___methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            __args[0] = IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Save_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static IItemShortcutSaver()
@@ -205,10 +197,8 @@ namespace ST.Items.Domain.DataAccessInterface
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* __args = stackalloc IntPtr[1];
-            var __arg0 = IL2CPP.ManagedStringToIl2Cpp(id);
-            __args[0] = __arg0;
-            var ___methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Boolean_String_0);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(___methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            __args[0] = IL2CPP.ManagedStringToIl2Cpp(id);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the bool boxed as an object; unboxing yields a pointer to
             // the raw value, which is read directly. A null result would fault here, so the native
@@ -239,10 +229,8 @@ namespace ST.Items.Domain.DataAccessInterface
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* __args = stackalloc IntPtr[1];
-            var __arg0 = IL2CPP.ManagedStringToIl2Cpp(key);
-            __args[0] = __arg0;
-            var ___methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Boolean_String_0);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(___methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            __args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Boolean*)IL2CPP.il2cpp_object_unbox(___ret);
         }

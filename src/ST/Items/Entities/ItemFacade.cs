@@ -44,7 +44,7 @@ namespace ST.Items.Entities
       {
         IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = *(IntPtr*) ((long) num1 + (long) IL2CPP.il2cpp_field_get_offset(ItemFacade.NativeFieldInfoPtr_ItemImage));
-        return num2 == IntPtr.Zero ? (Sprite) null : new Sprite(num2);
+        return num2 == IntPtr.Zero ? null : new Sprite(num2);
       }
       set
       {

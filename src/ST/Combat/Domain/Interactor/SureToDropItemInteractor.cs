@@ -26,7 +26,7 @@ namespace ST.Combat.Domain.Interactor
       IntPtr exc;
       // Unlike the abstract use case, this invokes the final method directly without a virtual
       // lookup, since it cannot be overridden.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SureToDropItemInteractor.NativeMethodInfoPtr_DropItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(SureToDropItemInteractor.NativeMethodInfoPtr_DropItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -40,7 +40,7 @@ namespace ST.Combat.Domain.Interactor
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SureToDropItemInteractor.NativeMethodInfoPtr_DropItemInternal_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(SureToDropItemInteractor.NativeMethodInfoPtr_DropItemInternal_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -20,7 +20,7 @@ namespace ST.Combat.Domain.UseCase
       IntPtr exc;
       // The method is resolved against the runtime object's class, so the native override runs
       // rather than this abstract slot.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDropItemUseCase.NativeMethodInfoPtr_DropItem_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDropItemUseCase.NativeMethodInfoPtr_DropItem_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       // Any native exception is rethrown here as a managed exception instead of being silently
       // lost.
       Il2CppException.RaiseExceptionIfNecessary(exc);

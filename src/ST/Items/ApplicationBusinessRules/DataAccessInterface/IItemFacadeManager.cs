@@ -16,7 +16,7 @@ namespace ST.Items.ApplicationBusinessRules.DataAccessInterface
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IItemFacadeManager.NativeMethodInfoPtr_GetAllItem_Public_Abstract_Virtual_New_List_1_ItemFacade_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IItemFacadeManager.NativeMethodInfoPtr_GetAllItem_Public_Abstract_Virtual_New_List_1_ItemFacade_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ItemFacade>(result);
         }

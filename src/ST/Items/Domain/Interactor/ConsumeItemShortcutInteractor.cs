@@ -39,10 +39,9 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
         // collected or empty wrapper throws before any native invocation.
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Initialize takes no arguments, so a null argument array is passed.
-        var ptr = (IntPtr*)0;
         // Calling through the method info pointer dispatches into the native implementation; the
         // managed override of this virtual is not reached by native callers.
-        var il2CppMethodResult = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        var il2CppMethodResult = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed boolean; it is unboxed and read as a single byte.
         // Reading it before the exception check could dereference a null result.
@@ -55,8 +54,7 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
     {
         // As in Initialize, this call only throws early when the wrapper has no native object.
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ptr = (IntPtr*)0;
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -19,7 +19,7 @@ namespace ST.Items.Domain.Interface
             IntPtr exception;
             // There are no parameters, so the argument array is null. Virtual lookup selects the
             // native override.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPickUpItemPresenter.NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPickUpItemPresenter.NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Native failures during Update are rethrown to the managed caller.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -20,7 +20,7 @@ namespace ST.Items.Domain.Interface
             IntPtr exception;
             // The argument array is null because Show takes no parameters. The implementing
             // class's override is the one that runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IShowShortcutPresenter.NativeMethodInfoPtr_Show_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IShowShortcutPresenter.NativeMethodInfoPtr_Show_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // A native exception during Show is rethrown as managed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -32,7 +32,7 @@ namespace ST.Items.Domain.Interface
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             // Hide is resolved on the instance's class, like Show.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IShowShortcutPresenter.NativeMethodInfoPtr_Hide_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IShowShortcutPresenter.NativeMethodInfoPtr_Hide_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Native failures in Hide reach the caller as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

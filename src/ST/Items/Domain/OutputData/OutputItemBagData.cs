@@ -39,7 +39,6 @@ public class OutputItemBagData : Il2CppSystem.Object
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemSprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Sprite il2CppObject;
 			// A zero pointer becomes null instead of a Sprite wrapping address zero, so callers
 			// must handle a missing sprite.
@@ -49,7 +48,7 @@ public class OutputItemBagData : Il2CppSystem.Object
 			}
 			else
 			{
-				il2CppObject = new Sprite(intPtr3);
+				il2CppObject = new Sprite(intPtr2);
 			}
 			return il2CppObject;
 		}
@@ -69,7 +68,6 @@ public class OutputItemBagData : Il2CppSystem.Object
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemCount_Public_get_IObservable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.IObservable<int> il2CppObject;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -77,7 +75,7 @@ public class OutputItemBagData : Il2CppSystem.Object
 			}
 			else
 			{
-				il2CppObject = new Il2CppSystem.IObservable<int>(intPtr3);
+				il2CppObject = new Il2CppSystem.IObservable<int>(intPtr2);
 			}
 			return il2CppObject;
 		}
@@ -112,7 +110,6 @@ public class OutputItemBagData : Il2CppSystem.Object
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemWarehouseCount_Public_get_IObservable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.IObservable<int> il2CppObject;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -120,7 +117,7 @@ public class OutputItemBagData : Il2CppSystem.Object
 			}
 			else
 			{
-				il2CppObject = new Il2CppSystem.IObservable<int>(intPtr3);
+				il2CppObject = new Il2CppSystem.IObservable<int>(intPtr2);
 			}
 			return il2CppObject;
 		}

@@ -47,7 +47,7 @@ namespace ST.Items.Domain.OutputData
                 // anything is invoked.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exceptionPtr;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exceptionPtr);
                 // This must run before the result is used. If the native getter threw, __result
                 // may be null and unboxing it would dereference a null pointer.
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
@@ -62,7 +62,7 @@ namespace ST.Items.Domain.OutputData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exceptionPtr;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
                 return IL2CPP.Il2CppStringToManaged(__result);
             }
@@ -75,7 +75,7 @@ namespace ST.Items.Domain.OutputData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exceptionPtr;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
                 // For value-type returns, runtime_invoke hands back a boxed object. Unboxing gives
                 // a pointer to its payload, which is read as a 4-byte int.
@@ -89,7 +89,7 @@ namespace ST.Items.Domain.OutputData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exceptionPtr;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemWarehouseCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemWarehouseCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
                 return *(int*) IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -105,7 +105,7 @@ namespace ST.Items.Domain.OutputData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exceptionPtr;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
                 // A null native pointer maps to null. Otherwise a new wrapper is built on every
                 // read, so two reads give distinct managed objects over the same native sprite.
@@ -119,7 +119,7 @@ namespace ST.Items.Domain.OutputData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exceptionPtr;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -131,7 +131,7 @@ namespace ST.Items.Domain.OutputData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exceptionPtr;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
                 return *(int*) IL2CPP.il2cpp_object_unbox(__result);
             }
