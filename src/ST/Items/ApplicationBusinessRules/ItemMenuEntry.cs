@@ -75,10 +75,10 @@ public class ItemMenuEntry : MonoBehaviour
 	public unsafe void Complete()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		IL2CPP.il2cpp_runtime_invoke(ItemMenuEntry.NativeMethodInfoPtr_Complete_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+		nint exc;
+		IL2CPP.il2cpp_runtime_invoke(ItemMenuEntry.NativeMethodInfoPtr_Complete_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception from the call is rethrown here as a managed one.
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -88,9 +88,9 @@ public class ItemMenuEntry : MonoBehaviour
 	{
 		// The native object is allocated first by the chained constructor, then its native
 		// constructor runs on it.
-		nint num;
-		IL2CPP.il2cpp_runtime_invoke(ItemMenuEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exc;
+		IL2CPP.il2cpp_runtime_invoke(ItemMenuEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static ItemMenuEntry()

@@ -128,11 +128,11 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
             // The field address is the object pointer plus the field offset, widened to long so
             // the sum does not truncate on 64-bit builds.
             var pointer = (IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__presenter));
-            var pointerToValueGCHandle = *pointer;
+            var valuePtr = *pointer;
             // A zero field gives null rather than a wrapper around an empty pointer; every
             // non-null read creates a fresh wrapper, so wrappers of the same field are not
             // reference-equal.
-            return pointerToValueGCHandle == IntPtr.Zero ? null : new global::ST.Items.Domain.Interface.IConsumeItemPresenter(pointerToValueGCHandle);
+            return valuePtr == IntPtr.Zero ? null : new global::ST.Items.Domain.Interface.IConsumeItemPresenter(valuePtr);
         }
         set
         {
@@ -149,8 +149,8 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
         get
         {
             var pointer = (IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemList));
-            var pointerToValueGCHandle = *pointer;
-            return pointerToValueGCHandle == IntPtr.Zero ? null : new ICursoredItemList(pointerToValueGCHandle);
+            var valuePtr = *pointer;
+            return valuePtr == IntPtr.Zero ? null : new ICursoredItemList(valuePtr);
         }
         set
         {
@@ -164,8 +164,8 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
         get
         {
             var pointer = (IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__consumeItemRepository));
-            var pointerToValueGCHandle = *pointer;
-            return pointerToValueGCHandle == IntPtr.Zero ? null : new global::ST.Items.Domain.DataAccessInterface.IConsumeItemRepository(pointerToValueGCHandle);
+            var valuePtr = *pointer;
+            return valuePtr == IntPtr.Zero ? null : new global::ST.Items.Domain.DataAccessInterface.IConsumeItemRepository(valuePtr);
         }
         set
         {
@@ -179,8 +179,8 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
         get
         {
             var pointer = (IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__informationGateway));
-            var pointerToValueGCHandle = *pointer;
-            return pointerToValueGCHandle == IntPtr.Zero ? null : new global::ST.Items.Domain.DataAccessInterface.IItemInformationGateway(pointerToValueGCHandle);
+            var valuePtr = *pointer;
+            return valuePtr == IntPtr.Zero ? null : new global::ST.Items.Domain.DataAccessInterface.IItemInformationGateway(valuePtr);
         }
         set
         {
@@ -194,8 +194,8 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
         get
         {
             var pointer = (IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemCountGateway));
-            var pointerToValueGCHandle = *pointer;
-            return pointerToValueGCHandle == IntPtr.Zero ? null : new global::ST.Items.Domain.DataAccessInterface.IItemCountGateway(pointerToValueGCHandle);
+            var valuePtr = *pointer;
+            return valuePtr == IntPtr.Zero ? null : new global::ST.Items.Domain.DataAccessInterface.IItemCountGateway(valuePtr);
         }
         set
         {
@@ -209,8 +209,8 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
         get
         {
             var pointer = (IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemAbnormalityManager));
-            var pointerToValueGCHandle = *pointer;
-            return pointerToValueGCHandle == IntPtr.Zero ? null : new global::ST.Items.Domain.DataAccessInterface.IItemAbnormalityManager(pointerToValueGCHandle);
+            var valuePtr = *pointer;
+            return valuePtr == IntPtr.Zero ? null : new global::ST.Items.Domain.DataAccessInterface.IItemAbnormalityManager(valuePtr);
         }
         set
         {
@@ -224,8 +224,8 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
         get
         {
             var pointer = (IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failsToConsumeItemPresenter));
-            var pointerToValueGCHandle = *pointer;
-            return pointerToValueGCHandle == IntPtr.Zero ? null : new global::ST.Items.Domain.Interface.IFailsToConsumeItemPresenter(pointerToValueGCHandle);
+            var valuePtr = *pointer;
+            return valuePtr == IntPtr.Zero ? null : new global::ST.Items.Domain.Interface.IFailsToConsumeItemPresenter(valuePtr);
         }
         set
         {
@@ -243,8 +243,8 @@ public class ConsumeItemShortcutInteractor : Il2CppSystem.Object
         get
         {
             var pointer = (IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetConsumeItemUseCase));
-            var pointerToValueGCHandle = *pointer;
-            return pointerToValueGCHandle == IntPtr.Zero ? null : new global::ST.Items.Domain.UseCase.IConsumeItemUseCase(pointerToValueGCHandle);
+            var valuePtr = *pointer;
+            return valuePtr == IntPtr.Zero ? null : new global::ST.Items.Domain.UseCase.IConsumeItemUseCase(valuePtr);
         }
         set
         {

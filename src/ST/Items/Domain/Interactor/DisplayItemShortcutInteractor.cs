@@ -27,13 +27,13 @@ namespace ST.Items.Domain.Interactor
             var itemShortcutList = _itemFacadeManager.GetAllItem().Where(f => _cursoredItemList.ItemGuidShortcutList.Contains(f.ItemGuid)).ToList();
             // ToList forces AddPlane to run here, once per item, before the presenter gets the
             // list; a lazy query would add planes on each enumeration.
-            var outputPlaneandShortcut = itemShortcutList.Select(f =>
+            var shortcutPlaneItems = itemShortcutList.Select(f =>
             {
                 var plane = _cursoredItemList.AddPlane(f.ItemGuid);
                 return new OutputPlaneItemData(plane, f.ItemImage);
             }).ToList();
             // An empty shortcut list still reaches the presenter as an empty list.
-            _presenter.ShowShortcuts(outputPlaneandShortcut);
+            _presenter.ShowShortcuts(shortcutPlaneItems);
         }
     }
 }

@@ -18,14 +18,14 @@ public class OutputItemBagData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exc;
 			// The getter runs inside the game's runtime; a native exception comes back through the
 			// out pointer, not as a managed throw.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// This must come before the result is used, because the returned pointer is
 			// meaningless when the call failed.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(resultPtr);
 		}
 	}
 
@@ -36,19 +36,19 @@ public class OutputItemBagData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemSprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemSprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Sprite il2CppObject;
 			// A zero pointer becomes null instead of a Sprite wrapping address zero, so callers
 			// must handle a missing sprite.
-			if (intPtr2 == IntPtr.Zero)
+			if (resultPtr == IntPtr.Zero)
 			{
 				il2CppObject = null;
 			}
 			else
 			{
-				il2CppObject = new Sprite(intPtr2);
+				il2CppObject = new Sprite(resultPtr);
 			}
 			return il2CppObject;
 		}
@@ -65,17 +65,17 @@ public class OutputItemBagData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemCount_Public_get_IObservable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemCount_Public_get_IObservable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppSystem.IObservable<int> il2CppObject;
-			if (intPtr2 == IntPtr.Zero)
+			if (resultPtr == IntPtr.Zero)
 			{
 				il2CppObject = null;
 			}
 			else
 			{
-				il2CppObject = new Il2CppSystem.IObservable<int>(intPtr2);
+				il2CppObject = new Il2CppSystem.IObservable<int>(resultPtr);
 			}
 			return il2CppObject;
 		}
@@ -87,12 +87,12 @@ public class OutputItemBagData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_Size_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_Size_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A value-type result comes back boxed, so it is unboxed and the int is copied out of
 			// the box.
-			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
 	}
 
@@ -107,17 +107,17 @@ public class OutputItemBagData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemWarehouseCount_Public_get_IObservable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemWarehouseCount_Public_get_IObservable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppSystem.IObservable<int> il2CppObject;
-			if (intPtr2 == IntPtr.Zero)
+			if (resultPtr == IntPtr.Zero)
 			{
 				il2CppObject = null;
 			}
 			else
 			{
-				il2CppObject = new Il2CppSystem.IObservable<int>(intPtr2);
+				il2CppObject = new Il2CppSystem.IObservable<int>(resultPtr);
 			}
 			return il2CppObject;
 		}
@@ -130,10 +130,10 @@ public class OutputItemBagData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemDiscription_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			IntPtr exc;
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemDiscription_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(resultPtr);
 		}
 	}
 
@@ -143,12 +143,12 @@ public class OutputItemBagData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_Guid_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_Guid_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Guid is copied out of the boxed result by raw memory layout, so
 			// Il2CppSystem.Guid must match the native struct byte for byte.
-			return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
 	}
 
@@ -159,12 +159,12 @@ public class OutputItemBagData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemCategory_Public_get_ItemCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_ItemCategory_Public_get_ItemCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum is read at the width of ItemCategory's underlying type, so that type must
 			// match the native enum or neighbouring bytes are read.
-			return *(ST.Items.Entities.ItemCategory*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(ST.Items.Entities.ItemCategory*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
 	}
 
@@ -174,11 +174,11 @@ public class OutputItemBagData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(OutputItemBagData.NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reads only the first byte of the boxed value; any nonzero byte counts as true.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
 	}
 
