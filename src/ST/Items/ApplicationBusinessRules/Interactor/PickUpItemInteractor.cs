@@ -11,7 +11,7 @@ namespace ST.Items.ApplicationBusinessRules.Interactor;
 public class PickUpItemInteractor {
 
     /// <summary>
-    /// Starts false and is never set in the code shown.
+    /// Starts false and is never set.
     /// </summary>
     private bool _hasBeenPickedUp;
 
