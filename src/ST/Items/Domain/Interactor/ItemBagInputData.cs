@@ -36,8 +36,7 @@ public class ItemBagInputData : Il2CppSystem.Object
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             // The getter takes no arguments, so a null argument array is passed.
-            nint* intPtr = (nint*)null;
-            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemBagInputData.NativeMethodInfoPtr_get_ItemBagDisplayCategory_Public_get_ItemBagDisplayCategory_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemBagInputData.NativeMethodInfoPtr_get_ItemBagDisplayCategory_Public_get_ItemBagDisplayCategory_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // A native exception is reported through exc rather than thrown, so it must be
             // rethrown here before the return value is trusted.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,8 +56,7 @@ public class ItemBagInputData : Il2CppSystem.Object
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            nint* intPtr = (nint*)null;
-            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemBagInputData.NativeMethodInfoPtr_get_ShowSelectedItem_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ItemBagInputData.NativeMethodInfoPtr_get_ShowSelectedItem_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
         }

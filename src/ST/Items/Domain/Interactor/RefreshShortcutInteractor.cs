@@ -71,8 +71,7 @@ public class RefreshShortcutInteractor : Il2CppSystem.Object
 		// Fails early with a managed exception if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint* intPtr = (nint*)null;
-		IL2CPP.il2cpp_runtime_invoke(RefreshShortcutInteractor.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(RefreshShortcutInteractor.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows any exception raised by the native Refresh.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
